@@ -619,11 +619,11 @@ public class Form1 : Form
                 VB函數.Get_Answer[2] = Conversions.ToString(Operators.ConcatenateObject(Operators.MultiplyObject(Input[0], 0.25), " g"));
             }
 
-            VB函數.Get_Answer[1] = Conversions.ToString(Operators.ConcatenateObject(Operators.MultiplyObject(Input[0], 0.25), " g"));
+            VB函數.Get_Answer[1] = Conversions.ToString(Operators.ConcatenateObject(Operators.MultiplyObject(Input[0], 0.1), " g"));
 
             if (CheckBox2.Checked == false)
             {
-                VB函數.Get_Answer[3] = Conversions.ToString(Operators.ConcatenateObject(Operators.MultiplyObject(Input[0], 0.1), " g"));
+                VB函數.Get_Answer[3] = Conversions.ToString(Operators.ConcatenateObject(Operators.MultiplyObject(Input[0], 0.25), " g"));
             }
             else if (CheckBox2.Checked == true)
             {
