@@ -638,6 +638,10 @@ public class Form1 : Form
                 object temp4 = Operators.MultiplyObject(Input[0], temp3);
                 VB函數.Get_Answer[4] = Conversions.ToString(Operators.ConcatenateObject(Operators.DivideObject(Conversion.Fix(Operators.AddObject(Operators.MultiplyObject(temp4, 10), 0.5)), 10), " kg"));
             }
+            else
+            {
+                VB函數.Get_Answer[4] = "";
+            }
 
             if (CheckBox1.Checked == true)
             {

@@ -46,6 +46,10 @@ public class JobTests
         form.CheckBox2.Checked = true;
         form.MenuItem1.PerformClick();
         Assert.Equal("果膠酵素 ＝ 12 cc\r\n酵母菌 ＝ 2 g\r\n酵母補助劑 ＝ 5 g\r\n偏亞硫酸鉀 ＝ 0.6 g\r\n補糖 ＝ 3.2 kg", form.TextBox2.Text);
+
+        form.ComboBox2.Text = "";
+        form.MenuItem1.PerformClick();
+        Assert.EndsWith("補糖 ＝ ", form.TextBox2.Text);
     }
 
     [Fact]
