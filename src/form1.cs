@@ -654,9 +654,9 @@ public class Form1 : Form
         }
         if (Operators.ConditionalCompareObjectGreaterEqual(Input[3], 1, false))
         {
-            object K_acid = Operators.MultiplyObject(Input[3], 3);
-            object bisulfite = Operators.MultiplyObject(Input[3], 1.5);
-            TextBox4.Text = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject("檸檬酸 ＝ ", K_acid), " g"), '\r'), '\n'), "偏亞硫酸鉀 "), "＝ "), bisulfite), " g"));
+            object citricAcid = Operators.MultiplyObject(Input[3], 3);
+            object metabisulfite = Operators.MultiplyObject(Input[3], 1.5);
+            TextBox4.Text = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject("檸檬酸 ＝ ", citricAcid), " g"), '\r'), '\n'), "偏亞硫酸鉀 "), "＝ "), metabisulfite), " g"));
         }
     }
     private void MenuItem2_Click(object sender, EventArgs e)
