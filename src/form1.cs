@@ -632,11 +632,8 @@ public class Form1 : Form
 
             if (Conversions.ToBoolean(Operators.AndObject(Operators.CompareObjectGreaterEqual(Input[0], 1, false), Operators.CompareObjectGreaterEqual(Input[1], 1, false))))
             {
-                object temp1 = Operators.SubtractObject(Input[1], Input[2]);
-                object temp2 = Operators.SubtractObject(100, Input[1]);
-                object temp3 = Operators.DivideObject(temp1, temp2);
-                object temp4 = Operators.MultiplyObject(Input[0], temp3);
-                VB函數.Get_Answer[4] = Conversions.ToString(Operators.ConcatenateObject(Operators.DivideObject(Conversion.Fix(Operators.AddObject(Operators.MultiplyObject(temp4, 10), 0.5)), 10), " kg"));
+                object sugarKg = Operators.MultiplyObject(Input[0], Operators.DivideObject(Operators.SubtractObject(Input[1], Input[2]), Operators.SubtractObject(100, Input[1])));
+                VB函數.Get_Answer[4] = Conversions.ToString(Operators.ConcatenateObject(Operators.DivideObject(Conversion.Fix(Operators.AddObject(Operators.MultiplyObject(sugarKg, 10), 0.5)), 10), " kg"));
             }
             else
             {
